@@ -84,11 +84,11 @@ namespace ConsoleApplication10
 
             var bools = new[]{true,false};
 
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < bools.Length; i++)
             {
                 var tempStr = new StringBuilder(result);
 
-                tempStr.Append( String.Format("{0} ",bools[i].ToString())).ToString();
+                tempStr.Append(String.Format("{0} ", bools[i]));
 
                 // Only the last level prints. The following call with counter 0 returns at once.
                 if (counter == 1)
