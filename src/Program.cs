@@ -70,7 +70,7 @@ namespace ConsoleApplication10
             if (n == 0 || n == 1)
                 return n;
 
-            return (Fib(n - 2)) + (Fib(n - 1));
+            return Fib(n - 2) + Fib(n - 1);
         }
 
         /// <summary>
